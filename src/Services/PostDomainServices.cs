@@ -88,8 +88,7 @@ namespace BlogTipSamples.DomainLayer.Services
                 var post = new Post()
                 {
                     Content = postModel.Content,
-                    Category=new Category {CategoryId=1, Name = postModel.Category},
-                    Identifier = 1,
+                    Category=new Category {Name = postModel.Category},
                     Status=PostStatus.Published,
                     Tags="asp",
                     Title=postModel.Title

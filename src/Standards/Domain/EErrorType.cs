@@ -1,0 +1,8 @@
+namespace BlogTipSamples.Standards.Domain
+{
+    public enum EErrorType
+    {
+
+        FunctionalError
+    }
+}
