@@ -47,20 +47,20 @@ namespace BlogTipSamples.DomainLayer.Services
         {
             try
             {
-                var pm = new List<PostModel>();
+                var postModels = new List<PostModel>();
                 var posts = _postRepository.GetAll();
-                foreach (var ip in posts)
-                    pm.Add(new PostModel
+                foreach (var post in posts)
+                    postModels.Add(new PostModel
                     {
-                        Content = ip.Content,
-                        Identifier = ip.Identifier.ToString(),
-                        Status = ip.Status.ToString(),
-                        Category = ip.Category.Name,
-                        Title = ip.Title
+                        Content = post.Content,
+                        Identifier = post.Identifier.ToString(),
+                        Status = post.Status.ToString(),
+                        Category = post.Category.Name,
+                        Title = post.Title
                     });
 
                 // An empty table still gives an OK result, holding an empty list.
-                return ResponseFor<IList<PostModel>>.AsOK(pm);
+                return ResponseFor<IList<PostModel>>.AsOK(postModels);
             }
             catch (Exception)
             {
